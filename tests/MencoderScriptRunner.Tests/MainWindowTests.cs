@@ -86,6 +86,11 @@ namespace MencoderScriptRunner.Tests
             RunningProgram.WaitFor(() => On(() => window.Enabled ? window : null));
         }
 
+        private static string[] Cells(ListViewItem row)
+        {
+            return row.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(c => c.Text).ToArray();
+        }
+
         private static string NewFolder()
         {
             string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
@@ -130,7 +135,7 @@ namespace MencoderScriptRunner.Tests
             AnswerFileDialog("\"" + Path.Combine(folder, "holiday.avi") + "\" \"" + Path.Combine(folder, "party.mpg") + "\"", "Open");
 
             string[][] rows = RunningProgram.WaitFor(() => On(() => window.BatchFiles.Items.Count < before + 2 ? null :
-                window.BatchFiles.Items.Cast<ListViewItem>().Skip(before).Select(r => r.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(c => c.Text).ToArray()).ToArray()));
+                window.BatchFiles.Items.Cast<ListViewItem>().Skip(before).Select(Cells).ToArray()));
             Script third = window.scripts_arr[2];
             Assert.Contains(new[] { Path.Combine(folder, "holiday"), third.Name, third.Script_code, Path.Combine(folder, "holiday.avi") }, rows);
             Assert.Contains(new[] { Path.Combine(folder, "party"), third.Name, third.Script_code, Path.Combine(folder, "party.mpg") }, rows);
@@ -168,7 +173,7 @@ namespace MencoderScriptRunner.Tests
 
             WaitUntilWindowEnabled();
             Assert.Equal(new[] { "clip_dvd", "new name", "new code", "/v/clip2.avi" },
-                On(() => row.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(c => c.Text).ToArray()));
+                On(() => Cells(row)));
         }
 
         [Fact]

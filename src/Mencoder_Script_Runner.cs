@@ -34,7 +34,7 @@ namespace SimpleMencoderShellGUI
             // Same format as ChangeScript reads: "name||code" entries joined by "|||".
             foreach (string entry in _pr.getProperty("ScriptsTrans").Split(new string[] { "|||" }, StringSplitOptions.RemoveEmptyEntries))
             {
-                string[] parts = entry.Split(new string[] { "||" }, StringSplitOptions.RemoveEmptyEntries);
+                string[] parts = entry.Split(new string[] { "||" }, StringSplitOptions.None);
                 scripts_arr.Add(new Script { Name = parts[0], Script_code = parts[1] });
                 cmb_Scripts.Items.Add(parts[0]);
             }

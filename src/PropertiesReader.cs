@@ -35,11 +35,10 @@ namespace SimpleMencoderShellGUI
         /// <returns>boolean -- true if saved successfully, false if an exception was caught.</returns>
 		public bool Save()
 		{
-			StreamWriter sw;
 			try
 		    {
 				// Overwrites the whole file. Any exception during open or write returns false.
-				sw = new StreamWriter(_exe_Directory + "\\" + _FileName);
+				using (StreamWriter sw = new StreamWriter(_exe_Directory + "\\" + _FileName))
                 // Hashtable order is not the file's order, so saved keys may be reordered. Comment
                 // lines and skipped lines are not written back.
                 foreach (string key in hash.Keys)
@@ -47,7 +46,6 @@ namespace SimpleMencoderShellGUI
                     sw.WriteLine(key + "=" + hash[key]);
                     sw.Flush();
                 }
-                sw.Close();
 				return true;
 			}
 			catch
@@ -79,8 +77,8 @@ namespace SimpleMencoderShellGUI
         /// <returns>Value of key in String format</returns>
 		public String getProperty(String key)
 		{
-			// An absent key gives null here, so ToString throws NullReferenceException.
-			return hash[key].ToString();
+			// An absent key gives null.
+			return (String)hash[key];
 		}
 
         /// <summary>

@@ -41,10 +41,10 @@ namespace SimpleMencoderShellGUI
             {
                 Script _script = new Script();
                 // Reusing the array is fine because the outer split has already run; an entry
-                // lacking either part throws here.
+                // with no "||" throws here, and one with an empty code gets "".
                 sepparator[0] = "||";
-                _script.Name = str2.Split(sepparator, StringSplitOptions.RemoveEmptyEntries)[0].ToString();
-                _script.Script_code = str2.Split(sepparator, StringSplitOptions.RemoveEmptyEntries)[1].ToString();
+                _script.Name = str2.Split(sepparator, StringSplitOptions.None)[0].ToString();
+                _script.Script_code = str2.Split(sepparator, StringSplitOptions.None)[1].ToString();
                 comboBox1.Items.Add(_script.Name);
                 x++;
             }
@@ -58,7 +58,7 @@ namespace SimpleMencoderShellGUI
 
         private void comboBox1_DropDownClosed(object sender, EventArgs e)
         {
-            txt_ScriptName.Text = comboBox1.SelectedText;
+            txt_ScriptName.Text = comboBox1.Text;
 
             if (comboBox1.SelectedItem == null)
                 return;

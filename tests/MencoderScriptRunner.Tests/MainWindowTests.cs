@@ -113,12 +113,28 @@ namespace MencoderScriptRunner.Tests
         public void ImageSkin_ShowsTheBackgroundResource()
         {
             File.WriteAllText("image-skin.properties", "Skin=Image\n");
-            Assert.True(On(() =>
-            {
-                using (ExportScript export = new ExportScript(new PropertiesReader("image-skin.properties")))
+            File.WriteAllText("no-skin.properties", "ScriptsTrans=A||a\n");
+            foreach (string settings in new[] { "image-skin.properties", "no-skin.properties" })
+                Assert.True(On(() =>
                 {
-                    export.Show();
-                    return export.BackgroundImage != null && export.BackColor == Color.White;
+                    using (ExportScript export = new ExportScript(new PropertiesReader(settings)))
+                    {
+                        export.Show();
+                        return export.BackgroundImage != null && export.BackColor == Color.White;
+                    }
+                }));
+        }
+
+        [Fact]
+        public void ChangeScript_ListsAScriptWhoseCodeIsEmpty()
+        {
+            File.WriteAllText("empty-code.properties", "Skin=Clean\nScriptsTrans=A||a|||B||\n");
+            Assert.Equal(new[] { "A", "B" }, On(() =>
+            {
+                using (ChangeScript change = new ChangeScript(new PropertiesReader("empty-code.properties")))
+                {
+                    change.Show();
+                    return ((ComboBox)change.Controls["comboBox1"]).Items.Cast<string>().ToArray();
                 }
             }));
         }
@@ -161,6 +177,14 @@ namespace MencoderScriptRunner.Tests
             ClickLater(window, "btn_ChangeScript");
             ChangeScript change = OpenDialog<ChangeScript>(f => true);
             Assert.Equal("old code", On(() => change.txt_Script.Text));
+            // Opening the script list and closing it with no choice keeps the name.
+            string keptName = On(() =>
+            {
+                ComboBox scripts = (ComboBox)change.Controls["comboBox1"];
+                scripts.DroppedDown = true;
+                scripts.DroppedDown = false;
+                return change.txt_ScriptName.Text;
+            });
             On(() =>
             {
                 change.txt_FileName.Text = "clip_dvd";
@@ -174,6 +198,7 @@ namespace MencoderScriptRunner.Tests
             WaitUntilWindowEnabled();
             Assert.Equal(new[] { "clip_dvd", "new name", "new code", "/v/clip2.avi" },
                 On(() => Cells(row)));
+            Assert.Equal("old name", keptName);
         }
 
         [Fact]

@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using SimpleMencoderShellGUI;
 using Xunit;
@@ -8,7 +7,7 @@ namespace MencoderScriptRunner.Tests
     public class ReaderAndItemTests
     {
         [Fact]
-        public void PropertiesReader_ReadsSkipsSavesAndRejectsAbsentKeys()
+        public void PropertiesReader_ReadsSkipsSavesAndGivesNullForAbsentKeys()
         {
             string name = "reader-test.properties";
             File.WriteAllText(Path.Combine(Directory.GetCurrentDirectory(), name),
@@ -17,7 +16,7 @@ namespace MencoderScriptRunner.Tests
             PropertiesReader pr = new PropertiesReader(name);
             Assert.Equal("Clean", pr.getProperty("Skin"));
             Assert.Equal("A||a=1|||B||b", pr.getProperty("ScriptsTrans"));
-            Assert.Throws<NullReferenceException>(() => pr.getProperty("# a comment"));
+            Assert.Null(pr.getProperty("# a comment"));
 
             pr.setProperty("Skin", "Image");
             pr.setProperty("Added", "x");

@@ -29,14 +29,14 @@ namespace SimpleMencoderShellGUI
             {
                 // Owner must be a Mencoder_Script_Runner, or this cast throws. Every script whose
                 // name matches is written, so duplicate names are exported twice.
-                foreach (Script tipodemedio in ((Mencoder_Script_Runner)Owner).scripts_arr)
+                foreach (Script _script in ((Mencoder_Script_Runner)Owner).scripts_arr)
                 {
-                    if (tipodemedio.Name.Equals(elemento.Text))
+                    if (_script.Name.Equals(elemento.Text))
                     {
                         // Each entry is written as "|||" + name + "||" + command, the separators
                         // of the stored template settings; two picks give
                         // "|||A||codeA|||B||codeB", with a leading "|||".
-                        str = str + "|||" + tipodemedio.Name + "||" + tipodemedio.Script_code;
+                        str = str + "|||" + _script.Name + "||" + _script.Script_code;
                     }
 
                 }

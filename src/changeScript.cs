@@ -30,28 +30,28 @@ namespace SimpleMencoderShellGUI
 
         private void ChangeScript_Load_1(object sender, EventArgs e)
         {
-            string[] sepparator = { "|||" };
+            string[] separator = { "|||" };
             // Saved scripts are entries joined by "|||", each holding a name and its code joined
             // by "||".
-            string[] scripts_str = _pr.getProperty("ScriptsTrans").Split(sepparator, StringSplitOptions.RemoveEmptyEntries);
+            string[] scripts_str = _pr.getProperty("ScriptsTrans").Split(separator, StringSplitOptions.RemoveEmptyEntries);
 
-            int x = 0;
+            int scriptCount = 0;
 
-            foreach (string str2 in scripts_str)
+            foreach (string entry in scripts_str)
             {
                 Script _script = new Script();
                 // Reusing the array is fine because the outer split has already run; an entry
                 // with no "||" throws here, and one with an empty code gets "".
-                sepparator[0] = "||";
-                _script.Name = str2.Split(sepparator, StringSplitOptions.None)[0].ToString();
-                _script.Script_code = str2.Split(sepparator, StringSplitOptions.None)[1].ToString();
+                separator[0] = "||";
+                _script.Name = entry.Split(separator, StringSplitOptions.None)[0];
+                _script.Script_code = entry.Split(separator, StringSplitOptions.None)[1];
                 comboBox1.Items.Add(_script.Name);
-                x++;
+                scriptCount++;
             }
 
             // Preselect the current script only when the list has entries.
-            if (x > 0)
-                comboBox1.Text = txt_ScriptName.Text.ToString();
+            if (scriptCount > 0)
+                comboBox1.Text = txt_ScriptName.Text;
 
             skin_load();
         }

@@ -10,16 +10,16 @@ namespace SimpleMencoderShellGUI
     public class PropertiesReader
 	{
 		private string _FileName;
-		private string _exe_Directory;
+		private string _working_Directory;
 		private Hashtable hash = new Hashtable();
 
 		public PropertiesReader(string fileName)
 		{
 			_FileName = fileName;
-			_exe_Directory = System.IO.Directory.GetCurrentDirectory();
+			_working_Directory = System.IO.Directory.GetCurrentDirectory();
             // Reads from the current working directory at construction time. A missing file throws
             // out of the constructor.
-            using (StreamReader sr = File.OpenText(_exe_Directory + "\\" + fileName))
+            using (StreamReader sr = File.OpenText(_working_Directory + "\\" + fileName))
             {
                 String input;
                 while ((input = sr.ReadLine()) != null)
@@ -38,7 +38,7 @@ namespace SimpleMencoderShellGUI
 			try
 		    {
 				// Overwrites the whole file. Any exception during open or write returns false.
-				using (StreamWriter sw = new StreamWriter(_exe_Directory + "\\" + _FileName))
+				using (StreamWriter sw = new StreamWriter(_working_Directory + "\\" + _FileName))
                 // Hashtable order is not the file's order, so saved keys may be reordered. Comment
                 // lines and skipped lines are not written back.
                 foreach (string key in hash.Keys)
@@ -71,7 +71,7 @@ namespace SimpleMencoderShellGUI
 		}
 
         /// <summary>
-        /// Get the String value of a key and return it if if exists.
+        /// Get the String value of a key and return it if it exists.
         /// </summary>
         /// <param name="key">String key to lookup</param>
         /// <returns>Value of key in String format</returns>
